@@ -15,7 +15,7 @@ test.before(async () => {
     browser = await require('playwright-core').chromium.launch({ executablePath: '/usr/bin/chromium', args: ['--disable-quic'] });
     page = await browser.newPage();
 });
-test.after(() => browser.close().then(() => process.kill(-server.pid)));
+test.after(() => { process.kill(-server.pid); return browser.close(); });
 
 test('the page serves the markup', async () => {
     assert.match(await (await fetch(url)).text(), /("\/Style Library\/TS\/[^]*){6}id="image-tmpl"[^]*class="pictures"/);
