@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using System.Web.UI;
 using System.Web.UI.WebControls.WebParts;
@@ -47,7 +46,7 @@ namespace ts.demo.PInteresp
         private void InitializeControl()
         {
             __BuildControlTree(this);
-            this.Load += new EventHandler(Page_Load);
+            Load += Page_Load;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
